@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace CreepyGirl
+{
+    public class HealthManager : MonoBehaviour
+    {
+    }
+}

@@ -2,7 +2,5 @@ using UnityEngine;
 
 namespace CreepyGirl
 {
-    public class HealthManager : MonoBehaviour
-    {
-    }
+    public class HealthManager : MonoBehaviour { }
 }
